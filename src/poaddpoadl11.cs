@@ -3,9 +3,6 @@ using System.Xml;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Data;
-using Ramco.VW.RT.Web.Advanced.JSES;
-using Plf.Ramco.WebCallout;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace poaddpo_

@@ -6,7 +6,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.Service.Util;
 using Plf.Ramco.WebCallout.Interface;
 namespace poaddpo_ 
 {

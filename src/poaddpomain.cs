@@ -1,8 +1,5 @@
 using System;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Scripting;
-using Ramco.VW.RT.WedCln.Util;
-using Ramco.VW.RT.Parser;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;
 using System.Web;
