@@ -38,8 +38,7 @@ namespace poaddpo_
         {
             try
             {
-            	string consValue = "";
-				return consValue;
+				return "";
             }
 			catch (System.Exception ex)
 			{
@@ -72,10 +71,9 @@ namespace poaddpo_
             }
 			catch (System.Exception ex)
 			{
-                // OuterXml is read before the message is built, so the whole screen-info node goes
-                // into the message text. A large node produces a message of the same size.
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strNodeScreenInfo + "\")" , "ILBO0010", ex.Message);
+                // The whole screen-info node goes into the message text as OuterXml. A large node
+                // produces a message of the same size.
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", ex.Message);
 				throw new System.Exception(ex.Message,ex);
 			}
         }
@@ -119,9 +117,7 @@ namespace poaddpo_
         {
             try
             {
-            	Int64 consValue;
-				consValue = 1;
-				return consValue;
+				return 1;
            }
 			catch (System.Exception ex)
 			{
@@ -200,8 +196,7 @@ namespace poaddpo_
             }
             catch (Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strNodeScreenInfo + "\")" , "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
         }
@@ -215,8 +210,7 @@ namespace poaddpo_
             }
             catch (System.Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + strNodeScreenInfo + "\" )" , "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" , "ILBO0017", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
         }
@@ -766,8 +760,7 @@ namespace poaddpo_
         {
             try
             {
-            	string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
             }
             catch (System.Exception ex )
             {
@@ -779,8 +772,7 @@ namespace poaddpo_
         {
             try
             {
-            	string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
             }
             catch (System.Exception ex )
             {
@@ -795,8 +787,7 @@ namespace poaddpo_
         {
             try
             {
-            	string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
             }
             catch (System.Exception ex )
             {
@@ -808,8 +799,7 @@ namespace poaddpo_
         {
             try
             {
-            	string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
             }
             catch (System.Exception ex )
             {
@@ -824,8 +814,7 @@ namespace poaddpo_
         {
             try
             {
-            	string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
             }
             catch (System.Exception ex )
             {
@@ -837,8 +826,7 @@ namespace poaddpo_
         {
             try
             {
-            	string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
             }
             catch (System.Exception ex )
             {
@@ -860,9 +848,7 @@ namespace poaddpo_
         {
             try
             {
-                Int64 iDataItemInstances;
-                iDataItemInstances = 1;
-                return iDataItemInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -874,9 +860,7 @@ namespace poaddpo_
         {
             try
             {
-                Int64 iDataItemInstances;
-                iDataItemInstances = 1;
-                return iDataItemInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -891,9 +875,7 @@ namespace poaddpo_
         {
             try
             {
-                Int64 iDataItemInstances;
-                iDataItemInstances = 1;
-                return iDataItemInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -905,9 +887,7 @@ namespace poaddpo_
         {
             try
             {
-                Int64 iDataItemInstances;
-                iDataItemInstances = 1;
-                return iDataItemInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -922,9 +902,7 @@ namespace poaddpo_
         {
             try
             {
-                Int64 iDataItemInstances;
-                iDataItemInstances = 1;
-                return iDataItemInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -936,9 +914,7 @@ namespace poaddpo_
         {
             try
             {
-                Int64 iDataItemInstances;
-                iDataItemInstances = 1;
-                return iDataItemInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -1281,9 +1257,7 @@ namespace poaddpo_
             }
             catch (System.Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-
-                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strNodeScreenInfo + "\")" , "ILBO0010", ex.Message);
+                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
           }
@@ -1294,9 +1268,7 @@ namespace poaddpo_
             }
             catch (System.Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-
-                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strNodeScreenInfo + "\")" , "ILBO0010", ex.Message);
+                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
           }
@@ -1314,9 +1286,7 @@ namespace poaddpo_
             }
             catch (System.Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-
-                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strNodeScreenInfo + "\")" , "ILBO0010", ex.Message);
+                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
         }
@@ -1327,9 +1297,7 @@ namespace poaddpo_
             }
             catch (System.Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-
-                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strNodeScreenInfo + "\")" , "ILBO0010", ex.Message);
+                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
         }
@@ -1343,9 +1311,7 @@ namespace poaddpo_
             }
             catch (System.Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-
-                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strNodeScreenInfo + "\")" , "ILBO0010", ex.Message);
+                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
         }
@@ -1356,9 +1322,7 @@ namespace poaddpo_
             }
             catch (System.Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-
-                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strNodeScreenInfo + "\")" , "ILBO0010", ex.Message);
+                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
         }
@@ -1372,9 +1336,8 @@ namespace poaddpo_
             }
             catch (System.Exception ex2)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
 
-                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strNodeScreenInfo + "\")" , "ILBO0010", ex2.Message);
+                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", ex2.Message);
                 throw new System.Exception(ex2.Message,ex2);
             }
         }
@@ -1385,9 +1348,8 @@ namespace poaddpo_
             }
             catch (System.Exception ex2)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
 
-                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strNodeScreenInfo + "\")" , "ILBO0010", ex2.Message);
+                FillMessageObject("poaddpoadl10 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", ex2.Message);
                 throw new System.Exception(ex2.Message,ex2);
             }
         }
@@ -1878,8 +1840,7 @@ namespace poaddpo_
             }
             catch (Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-                FillMessageObject("poaddpoadl10 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strNodeScreenInfo + "\")" , "ILBO0016", ex.Message);
+                FillMessageObject("poaddpoadl10 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
         }
@@ -1890,8 +1851,7 @@ namespace poaddpo_
             }
             catch (Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-                FillMessageObject("poaddpoadl10 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strNodeScreenInfo + "\")" , "ILBO0016", ex.Message);
+                FillMessageObject("poaddpoadl10 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
         }
@@ -1905,8 +1865,7 @@ namespace poaddpo_
             }
             catch (Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-                FillMessageObject("poaddpoadl10 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strNodeScreenInfo + "\")" , "ILBO0016", ex.Message);
+                FillMessageObject("poaddpoadl10 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
         }
@@ -1917,8 +1876,7 @@ namespace poaddpo_
             }
             catch (Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-                FillMessageObject("poaddpoadl10 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strNodeScreenInfo + "\")" , "ILBO0016", ex.Message);
+                FillMessageObject("poaddpoadl10 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
         }
@@ -1932,8 +1890,7 @@ namespace poaddpo_
             }
             catch (Exception ex2)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-                FillMessageObject("poaddpoadl10 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strNodeScreenInfo + "\")" , "ILBO0016", ex2.Message);
+                FillMessageObject("poaddpoadl10 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", ex2.Message);
                 throw new System.Exception(ex2.Message,ex2);
             }
         }
@@ -1944,8 +1901,7 @@ namespace poaddpo_
             }
             catch (Exception ex2)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-                FillMessageObject("poaddpoadl10 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strNodeScreenInfo + "\")" , "ILBO0016", ex2.Message);
+                FillMessageObject("poaddpoadl10 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", ex2.Message);
                 throw new System.Exception(ex2.Message,ex2);
             }
         }
@@ -1965,8 +1921,7 @@ namespace poaddpo_
             }
             catch (System.Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-                FillMessageObject("poaddpoadl10 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + strNodeScreenInfo + "\" )" , "ILBO0017", ex.Message);
+                FillMessageObject("poaddpoadl10 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" , "ILBO0017", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
         }
@@ -1979,8 +1934,7 @@ namespace poaddpo_
             }
             catch (System.Exception ex)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-                FillMessageObject("poaddpoadl10 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + strNodeScreenInfo + "\" )" , "ILBO0017", ex.Message);
+                FillMessageObject("poaddpoadl10 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" , "ILBO0017", ex.Message);
                 throw new System.Exception(ex.Message,ex);
             }
         }
@@ -1994,8 +1948,7 @@ namespace poaddpo_
             }
             catch (System.Exception ex2)
             {
-                string strNodeScreenInfo = nodeScreenInfo.OuterXml;
-                FillMessageObject("poaddpoadl10 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + strNodeScreenInfo + "\" )" , "ILBO0017", ex2.Message);
+                FillMessageObject("poaddpoadl10 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" , "ILBO0017", ex2.Message);
                 throw new System.Exception(ex2.Message,ex2);
             }
         }

@@ -29,8 +29,7 @@ namespace poaddpo_
         {
             try
             {
-                IControl ictrl = null;
-                return ictrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -51,8 +50,7 @@ namespace poaddpo_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -99,8 +97,7 @@ namespace poaddpo_
         {
             try
             {
-                IGlobalVariable iGlobalVariable = null;
-                return iGlobalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -135,9 +132,8 @@ namespace poaddpo_
         {
             try
             {
-                long iInstances = 1;
                 //Active instance of given link 
-                return iInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -240,9 +236,7 @@ namespace poaddpo_
         {
             try
             {
-                string sTabURL = "";
-
-                return sTabURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -750,8 +744,7 @@ namespace poaddpo_
         {
             try
             {
-                IControl ictrl = null;
-                return ictrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -764,8 +757,7 @@ namespace poaddpo_
         {
             try
             {
-                IControl ictrl = null;
-                return ictrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -782,8 +774,7 @@ namespace poaddpo_
         {
             try
             {
-                IControl ictrl = null;
-                return ictrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -796,8 +787,7 @@ namespace poaddpo_
         {
             try
             {
-                IControl ictrl = null;
-                return ictrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -814,8 +804,7 @@ namespace poaddpo_
         {
             try
             {
-                IControl ictrl = null;
-                return ictrl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -828,8 +817,7 @@ namespace poaddpo_
         {
             try
             {
-                IControl ictrl = null;
-                return ictrl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -850,8 +838,7 @@ namespace poaddpo_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -864,8 +851,7 @@ namespace poaddpo_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -882,8 +868,7 @@ namespace poaddpo_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -896,8 +881,7 @@ namespace poaddpo_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -914,8 +898,7 @@ namespace poaddpo_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -928,8 +911,7 @@ namespace poaddpo_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -949,10 +931,9 @@ namespace poaddpo_
         {
             try
             {
-                long iInstances = 1;
                 //Active instance of given link 
 
-                return iInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -965,10 +946,9 @@ namespace poaddpo_
         {
             try
             {
-                long iInstances = 1;
                 //Active instance of given link 
 
-                return iInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -985,10 +965,9 @@ namespace poaddpo_
         {
             try
             {
-                long iInstances = 1;
                 //Active instance of given link 
 
-                return iInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1001,10 +980,9 @@ namespace poaddpo_
         {
             try
             {
-                long iInstances = 1;
                 //Active instance of given link 
 
-                return iInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1021,10 +999,9 @@ namespace poaddpo_
         {
             try
             {
-                long iInstances = 1;
                 //Active instance of given link 
 
-                return iInstances;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -1037,10 +1014,9 @@ namespace poaddpo_
         {
             try
             {
-                long iInstances = 1;
                 //Active instance of given link 
 
-                return iInstances;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -1161,8 +1137,7 @@ namespace poaddpo_
         {
             try
             {
-                IGlobalVariable iGlobalVariable = null;
-                return iGlobalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1175,8 +1150,7 @@ namespace poaddpo_
         {
             try
             {
-                IGlobalVariable iGlobalVariable = null;
-                return iGlobalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2252,9 +2226,7 @@ namespace poaddpo_
         {
             try
             {
-                string sTabURL = "";
-
-                return sTabURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2271,9 +2243,7 @@ namespace poaddpo_
         {
             try
             {
-                string sTabURL = "";
-
-                return sTabURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2290,9 +2260,7 @@ namespace poaddpo_
         {
             try
             {
-                string sTabURL = "";
-
-                return sTabURL;
+                return "";
             }
             catch (Exception exx)
             {

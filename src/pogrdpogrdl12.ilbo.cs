@@ -34,8 +34,7 @@ namespace poaddpo_
 		{
 			try
 			{	
-				IControl ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -97,8 +96,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				IGlobalVariable ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -113,11 +111,9 @@ namespace poaddpo_
         public Boolean PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)		
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -132,8 +128,7 @@ namespace poaddpo_
 		{
 			try
 			{	
-				long lngRetVal = 1;
-				return lngRetVal;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -152,11 +147,9 @@ namespace poaddpo_
 		/// </summary>
 		public Boolean PreProcess1()															
 		{
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -167,11 +160,9 @@ namespace poaddpo_
 
 		public Boolean PreProcess2()															
 		{
-			Boolean blnRetVal = true;
-		
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -181,11 +172,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess3()															
 		{
-			Boolean blnRetVal = true;
-
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -280,8 +269,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				object contextValue = true;
-				return contextValue;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -305,8 +293,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				Boolean blnRetVal = true;
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -320,8 +307,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				Boolean blnRetVal = true;
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -332,8 +318,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				Boolean blnRetVal = true;
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -344,8 +329,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				Boolean blnRetVal = true;
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -356,8 +340,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				Boolean blnRetVal = true;
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -368,8 +351,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				Boolean blnRetVal = true;
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -380,8 +362,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				Boolean blnRetVal = true;
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -392,8 +373,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				Boolean blnRetVal = true;
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -661,8 +641,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				IControl ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -674,8 +653,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				IControl ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -687,8 +665,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				IControl ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -701,8 +678,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				IControl ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -717,8 +693,7 @@ namespace poaddpo_
 		{
 			try
 			{				
-				IControl ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -730,8 +705,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				IControl ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -832,8 +806,7 @@ namespace poaddpo_
 		{
 			try
 			{				
-				long lngRetVal = 1;
-				return lngRetVal;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -845,8 +818,7 @@ namespace poaddpo_
 		{
 			try
 			{				
-				long lngRetVal = 1;
-				return lngRetVal;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -858,8 +830,7 @@ namespace poaddpo_
 		{
 			try
 			{				
-				long lngRetVal = 1;
-				return lngRetVal;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -871,8 +842,7 @@ namespace poaddpo_
 		{
 			try
 			{				
-				long lngRetVal = 1;
-				return lngRetVal;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -884,8 +854,7 @@ namespace poaddpo_
 		{
 			try
 			{				
-				long lngRetVal = 1;
-				return lngRetVal;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -897,8 +866,7 @@ namespace poaddpo_
 		{
 			try
 			{				
-				long lngRetVal = 1;
-				return lngRetVal;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -994,8 +962,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				IGlobalVariable ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -1007,8 +974,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				IGlobalVariable ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -1027,11 +993,9 @@ namespace poaddpo_
 		public Boolean PerformTask_Start(string sControlID, string sEventName, string sEventDetails,out string sTargetURL,ref Dictionary<string, object> htContextItems)
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1045,11 +1009,9 @@ namespace poaddpo_
 		public Boolean PerformTask_Start(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref Hashtable htContextItems)
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1064,11 +1026,9 @@ namespace poaddpo_
 		public Boolean PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1079,11 +1039,9 @@ namespace poaddpo_
 		public Boolean PerformTask_After_Context(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1098,11 +1056,9 @@ namespace poaddpo_
 		public Boolean PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1113,11 +1069,9 @@ namespace poaddpo_
 		public Boolean PerformTask_Before_ExecuteService(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1132,12 +1086,10 @@ namespace poaddpo_
 		public Boolean PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref Boolean bServiceResult)
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{
 				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1148,12 +1100,10 @@ namespace poaddpo_
 		public Boolean PerformTask_After_ExecuteService(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref Boolean bServiceResult)
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{
 				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1168,11 +1118,9 @@ namespace poaddpo_
         public Boolean PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref Boolean bServiceResult)
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1183,11 +1131,9 @@ namespace poaddpo_
 		public Boolean PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref Boolean bServiceResult)
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{							
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1203,11 +1149,9 @@ namespace poaddpo_
 		public Boolean PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems,ref Exception ex)
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1218,11 +1162,9 @@ namespace poaddpo_
 		public Boolean PerformTask_ErrHdlr(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref Hashtable htContextItems,ref Exception ex)
 		{
 			sTargetURL = "";
-			Boolean blnRetVal = true;
-			
 			try
 			{							
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1339,11 +1281,9 @@ namespace poaddpo_
 		/// </summary>
 		public Boolean PreProcess1_Start(ref Dictionary<string, object> htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1353,11 +1293,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess1_Start(ref Hashtable htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1367,11 +1305,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess1_End(ref Dictionary<string, object> htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1381,11 +1317,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess1_End(ref Hashtable htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1395,11 +1329,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems,ref Exception ex)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1409,11 +1341,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess1_ErrHdlr(ref Hashtable htContextItems,ref Exception ex)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1426,11 +1356,9 @@ namespace poaddpo_
 		#region PreProcess2
 		public Boolean PreProcess2_Start(ref Dictionary<string, object> htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1440,11 +1368,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess2_Start(ref Hashtable htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1457,11 +1383,9 @@ namespace poaddpo_
 		/// </summary>
 		public Boolean PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1471,11 +1395,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1486,11 +1408,9 @@ namespace poaddpo_
 
         public Boolean PreProcess2_End(ref Dictionary<string, object> htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1500,11 +1420,9 @@ namespace poaddpo_
 		}
         public Boolean PreProcess2_End(ref Hashtable htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1514,11 +1432,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems,ref Exception ex)
 		{
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1528,11 +1444,9 @@ namespace poaddpo_
 		}		
 		public Boolean PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
 		{
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1545,11 +1459,9 @@ namespace poaddpo_
 		#region PreProcess3
 		public Boolean PreProcess3_Start(ref Dictionary<string, object> htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1559,11 +1471,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess3_Start(ref Hashtable htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1576,11 +1486,9 @@ namespace poaddpo_
 		/// </summary>
 		public Boolean PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1590,11 +1498,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{				
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1604,11 +1510,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess3_End(ref Dictionary<string, object> htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1618,11 +1522,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess3_End(ref Hashtable htContextItems)
 		{						
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -1632,11 +1534,9 @@ namespace poaddpo_
 		}
 		public Boolean PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems,ref Exception ex)
 		{
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1646,11 +1546,9 @@ namespace poaddpo_
 		}		
 		public Boolean PreProcess3_ErrHdlr(ref Hashtable htContextItems,ref Exception ex)
 		{
-			Boolean blnRetVal = true;
-			
 			try
 			{
-				return blnRetVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1669,8 +1567,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				object ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -1682,8 +1579,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				object ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -1695,8 +1591,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				object ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -1708,8 +1603,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				object ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -1721,8 +1615,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				object ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1734,8 +1627,7 @@ namespace poaddpo_
 		{
 			try
 			{
-				object ret = null;
-				return ret;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1992,8 +1884,7 @@ namespace poaddpo_
         {
             try
             {
-                Boolean blnRetVal = true;
-                return blnRetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2005,8 +1896,7 @@ namespace poaddpo_
         {
             try
             {
-                Boolean blnRetVal = true;
-                return blnRetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2021,8 +1911,7 @@ namespace poaddpo_
         {
             try
             {
-                Boolean blnRetVal = true;
-                return blnRetVal;
+                return true;
             }
             catch (Exception exx)
             {
