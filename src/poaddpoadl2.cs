@@ -25,7 +25,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
                 // The rethrow wraps the error in a plain Exception that has the same message and
                 // keeps the original as InnerException. Callers that catch a specific exception
                 // type will not match the wrapper and must look at InnerException. Every other
@@ -46,7 +46,7 @@ namespace poaddpo_
             {
                 // nInstance is concatenated as its decimal text and is not quoted, unlike the
                 // string arguments. For example, 3 appears as "nInstance = 3".
-                FillMessageObject("ep_ui_prf : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
                 throw new Exception(err.Message, err);
             }
             // An empty string is the neutral value returned when no override supplies data.
@@ -60,7 +60,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -77,7 +77,7 @@ namespace poaddpo_
                 // null here. If it is, building the label throws a NullReferenceException inside
                 // the catch, and that propagates in place of the original error. The same holds
                 // for every hook that takes nodeScreenInfo.
-                FillMessageObject("ep_ui_prf : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -89,7 +89,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", err.Message);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", err.Message);
                 throw new Exception(err.Message, err);
             }
             // Null means no global variable is supplied here.
@@ -106,7 +106,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 throw new Exception(err.Message, err);
             }
 
@@ -121,7 +121,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
             // Reports one instance by default, so callers that loop over instances visit exactly
@@ -137,7 +137,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -150,7 +150,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "PreProcess2()", "ILBO0012", err.Message);
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -163,7 +163,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "PreProcess3()", "ILBO0013", err.Message);
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -177,7 +177,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "ResetControls()", "ILBO0002", err.Message);
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -189,7 +189,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -201,7 +201,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -213,7 +213,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", err.Message);
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", err.Message);
                 throw new Exception(err.Message, err);
             }
 
@@ -231,7 +231,7 @@ namespace poaddpo_
                 // Concatenating a null object gives an empty string, so a null sContextValue shows
                 // as nothing after "sContextValue = ". Other objects appear through their
                 // ToString.
-                FillMessageObject("ep_ui_prf : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -243,7 +243,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("ep_ui_prf : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
                 throw new Exception(err.Message, err);
             }
 
@@ -396,7 +396,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "InitializeControls()", "ILBO0001", err.Message);
+                FillMessageObject("poaddpoadl2 : InitializeControls()", "ILBO0001", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -411,7 +411,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "InitializeControls()", "ILBO0001", err.Message);
+                FillMessageObject("poaddpoadl2 : InitializeControls()", "ILBO0001", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -426,7 +426,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "InitializeControls()", "ILBO0001", err.Message);
+                FillMessageObject("poaddpoadl2 : InitializeControls()", "ILBO0001", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -441,7 +441,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "InitializeControls()", "ILBO0001", err.Message);
+                FillMessageObject("poaddpoadl2 : InitializeControls()", "ILBO0001", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -460,7 +460,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "InitializeControls()", "ILBO0001", err.Message);
+                FillMessageObject("poaddpoadl2 : InitializeControls()", "ILBO0001", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -475,7 +475,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "InitializeControls()", "ILBO0001", err.Message);
+                FillMessageObject("poaddpoadl2 : InitializeControls()", "ILBO0001", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -496,7 +496,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "ResetControls()", "ILBO0002", err.Message);
+                FillMessageObject("poaddpoadl2 : ResetControls()", "ILBO0002", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -511,7 +511,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "ResetControls()", "ILBO0002", err.Message);
+                FillMessageObject("poaddpoadl2 : ResetControls()", "ILBO0002", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -526,7 +526,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "ResetControls()", "ILBO0002", err.Message);
+                FillMessageObject("poaddpoadl2 : ResetControls()", "ILBO0002", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -541,7 +541,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "ResetControls()", "ILBO0002", err.Message);
+                FillMessageObject("poaddpoadl2 : ResetControls()", "ILBO0002", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -556,7 +556,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "ResetControls()", "ILBO0002", err.Message);
+                FillMessageObject("poaddpoadl2 : ResetControls()", "ILBO0002", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -571,7 +571,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "ResetControls()", "ILBO0002", err.Message);
+                FillMessageObject("poaddpoadl2 : ResetControls()", "ILBO0002", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -592,7 +592,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "AddViewInfo()", "ILBO0003", err.Message);
+                FillMessageObject("poaddpoadl2 : AddViewInfo()", "ILBO0003", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -607,7 +607,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "AddViewInfo()", "ILBO0003", err.Message);
+                FillMessageObject("poaddpoadl2 : AddViewInfo()", "ILBO0003", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -622,7 +622,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "AddViewInfo()", "ILBO0003", err.Message);
+                FillMessageObject("poaddpoadl2 : AddViewInfo()", "ILBO0003", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -637,7 +637,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "AddViewInfo()", "ILBO0003", err.Message);
+                FillMessageObject("poaddpoadl2 : AddViewInfo()", "ILBO0003", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -652,7 +652,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "AddViewInfo()", "ILBO0003", err.Message);
+                FillMessageObject("poaddpoadl2 : AddViewInfo()", "ILBO0003", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -667,7 +667,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "AddViewInfo()", "ILBO0003", err.Message);
+                FillMessageObject("poaddpoadl2 : AddViewInfo()", "ILBO0003", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -681,7 +681,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "AddViewInfo()", "ILBO0003", err.Message);
+                FillMessageObject("poaddpoadl2 : AddViewInfo()", "ILBO0003", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -696,7 +696,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "AddViewInfo()", "ILBO0003", err.Message);
+                FillMessageObject("poaddpoadl2 : AddViewInfo()", "ILBO0003", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -720,7 +720,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
+                FillMessageObject("poaddpoadl2 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -735,7 +735,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
+                FillMessageObject("poaddpoadl2 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -750,7 +750,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
+                FillMessageObject("poaddpoadl2 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -765,7 +765,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
+                FillMessageObject("poaddpoadl2 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -780,7 +780,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
+                FillMessageObject("poaddpoadl2 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -796,7 +796,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
+                FillMessageObject("poaddpoadl2 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -818,7 +818,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
                 throw new Exception(err.Message, err);
             }
             return "";
@@ -833,7 +833,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
                 throw new Exception(err.Message, err);
             }
             return "";
@@ -848,7 +848,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
                 throw new Exception(err.Message, err);
             }
             return "";
@@ -863,7 +863,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
                 throw new Exception(err.Message, err);
             }
             return "";
@@ -878,7 +878,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
                 throw new Exception(err.Message, err);
             }
             return "";
@@ -893,7 +893,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
                 throw new Exception(err.Message, err);
             }
             return "";
@@ -916,7 +916,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
             return 1;
@@ -931,7 +931,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
             return 1;
@@ -946,7 +946,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
             return 1;
@@ -961,7 +961,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
             return 1;
@@ -976,7 +976,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
             return 1;
@@ -991,7 +991,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
             return 1;
@@ -1013,7 +1013,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
+                FillMessageObject("poaddpoadl2 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1027,7 +1027,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
+                FillMessageObject("poaddpoadl2 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1041,7 +1041,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
+                FillMessageObject("poaddpoadl2 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1055,7 +1055,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
+                FillMessageObject("poaddpoadl2 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1069,7 +1069,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
+                FillMessageObject("poaddpoadl2 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1083,7 +1083,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
+                FillMessageObject("poaddpoadl2 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1109,7 +1109,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", err.Message);
+                FillMessageObject("poaddpoadl2 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", err.Message);
                 throw new Exception(err.Message, err);
             }
 
@@ -1127,7 +1127,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", err.Message);
+                FillMessageObject("poaddpoadl2 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1154,7 +1154,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("poaddpoadl2 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 // Returns false rather than rethrowing. The only trace of the exception is the
                 // session message, and that is lost if FillMessageObject could not reach the
                 // session.
@@ -1175,7 +1175,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("poaddpoadl2 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
             return true;
@@ -1194,7 +1194,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("poaddpoadl2 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
             return true;
@@ -1212,7 +1212,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("poaddpoadl2 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
             return true;
@@ -1230,7 +1230,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("poaddpoadl2 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
             return true;
@@ -1248,7 +1248,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("poaddpoadl2 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
             return true;
@@ -1271,7 +1271,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("poaddpoadl2 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
             return true;
@@ -1289,7 +1289,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("poaddpoadl2 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
             return true;
@@ -1307,7 +1307,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("poaddpoadl2 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
             return true;
@@ -1325,7 +1325,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("poaddpoadl2 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
             return true;
@@ -1348,7 +1348,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("poaddpoadl2 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
             return true;
@@ -1366,7 +1366,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
+                FillMessageObject("poaddpoadl2 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
             return true;
@@ -1388,7 +1388,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
+                FillMessageObject("poaddpoadl2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1404,7 +1404,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
+                FillMessageObject("poaddpoadl2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1422,7 +1422,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
+                FillMessageObject("poaddpoadl2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1437,7 +1437,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
+                FillMessageObject("poaddpoadl2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1452,7 +1452,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
+                FillMessageObject("poaddpoadl2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1467,7 +1467,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
+                FillMessageObject("poaddpoadl2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1482,7 +1482,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
+                FillMessageObject("poaddpoadl2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1497,7 +1497,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
+                FillMessageObject("poaddpoadl2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1520,7 +1520,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess1()", "ILBO0011", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1536,7 +1536,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess1()", "ILBO0011", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1553,7 +1553,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess1()", "ILBO0011", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1569,7 +1569,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess1()", "ILBO0011", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1585,7 +1585,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess1()", "ILBO0011", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1601,7 +1601,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess1()", "ILBO0011", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1622,7 +1622,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess2()", "ILBO0012", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess2()", "ILBO0012", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1638,7 +1638,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess2()", "ILBO0012", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess2()", "ILBO0012", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1657,7 +1657,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess1()", "ILBO0011", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1673,7 +1673,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess1()", "ILBO0011", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1689,7 +1689,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess2()", "ILBO0012", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess2()", "ILBO0012", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1705,7 +1705,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess2()", "ILBO0012", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess2()", "ILBO0012", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1721,7 +1721,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess2()", "ILBO0012", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess2()", "ILBO0012", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1737,7 +1737,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess2()", "ILBO0012", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess2()", "ILBO0012", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1758,7 +1758,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess3()", "ILBO0013", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess3()", "ILBO0013", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1774,7 +1774,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess3()", "ILBO0013", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess3()", "ILBO0013", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1793,7 +1793,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess1()", "ILBO0011", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1809,7 +1809,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess1()", "ILBO0011", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1825,7 +1825,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess3()", "ILBO0013", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess3()", "ILBO0013", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1841,7 +1841,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess3()", "ILBO0013", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess3()", "ILBO0013", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1857,7 +1857,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess3()", "ILBO0013", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess3()", "ILBO0013", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1873,7 +1873,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "PreProcess3()", "ILBO0013", err.Message);
+                FillMessageObject("poaddpoadl2 : PreProcess3()", "ILBO0013", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -1897,7 +1897,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
+                FillMessageObject("poaddpoadl2 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1912,7 +1912,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
+                FillMessageObject("poaddpoadl2 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1927,7 +1927,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
+                FillMessageObject("poaddpoadl2 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1942,7 +1942,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
+                FillMessageObject("poaddpoadl2 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1957,7 +1957,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
+                FillMessageObject("poaddpoadl2 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1972,7 +1972,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
+                FillMessageObject("poaddpoadl2 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1990,7 +1990,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
+                FillMessageObject("poaddpoadl2 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2004,7 +2004,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
+                FillMessageObject("poaddpoadl2 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2018,7 +2018,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
+                FillMessageObject("poaddpoadl2 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2032,7 +2032,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
+                FillMessageObject("poaddpoadl2 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2046,7 +2046,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
+                FillMessageObject("poaddpoadl2 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2060,7 +2060,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
+                FillMessageObject("poaddpoadl2 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2080,7 +2080,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
+                FillMessageObject("poaddpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2096,7 +2096,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
+                FillMessageObject("poaddpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2111,7 +2111,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
+                FillMessageObject("poaddpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2126,7 +2126,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
+                FillMessageObject("poaddpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2141,7 +2141,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
+                FillMessageObject("poaddpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2156,7 +2156,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
+                FillMessageObject("poaddpoadl2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2181,7 +2181,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
+                FillMessageObject("poaddpoadl2 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2196,7 +2196,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
+                FillMessageObject("poaddpoadl2 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2211,7 +2211,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
+                FillMessageObject("poaddpoadl2 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2234,7 +2234,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2249,7 +2249,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2264,7 +2264,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", err.Message);
+                FillMessageObject("poaddpoadl2 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -2287,7 +2287,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", err.Message);
+                FillMessageObject("poaddpoadl2 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -2305,7 +2305,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", err.Message);
+                FillMessageObject("poaddpoadl2 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
@@ -2325,7 +2325,7 @@ namespace poaddpo_
             }
             catch (Exception err)
             {
-                FillMessageObject("poaddpoadl2" + " : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", err.Message);
+                FillMessageObject("poaddpoadl2 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", err.Message);
                 throw new Exception(err.Message, err);
             }
             return true;
